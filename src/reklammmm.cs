@@ -24,6 +24,9 @@ public class reklammmm : MonoBehaviour
         // Reklam isteğimizi hazırlıyoruz
         AdRequest istek = new AdRequest.Builder().Build();
 
+        // Yüklenemezse tekrar yüklüyoruz
+        reklamObjesi.OnAdFailedToLoad += delegate { reklamObjesi.LoadAd(istek); };
+
         //Reklamı ServerdaN yüklüyoruz requestimiz ile
         reklamObjesi.LoadAd(istek);
 

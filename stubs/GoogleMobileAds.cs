@@ -1,5 +1,5 @@
-// Stand-in for the Google Mobile Ads SDK, no ad server: an ad loads once IsLoaded
-// is asked PollsToLoad times after LoadAd; calls print a line.
+// Stand-in for the Google Mobile Ads SDK, no server: a load takes 3 IsLoaded
+// calls and fails while FailedLoads is left.
 using System;
 
 namespace GoogleMobileAds.Api;
@@ -8,14 +8,15 @@ public class AdRequest
 {
     public class Builder
     {
-        public AdRequest Build() => new AdRequest();
+        public AdRequest Build() => new();
     }
 }
 
 public class InterstitialAd(string adUnitId)
 {
-    public static int PollsToLoad = 3;
+    public static int FailedLoads;
     int polls = -1; // -1: not loading
+    public event EventHandler OnAdFailedToLoad;
 
     public void LoadAd(AdRequest request)
     {
@@ -23,7 +24,15 @@ public class InterstitialAd(string adUnitId)
         Console.WriteLine("LoadAd " + adUnitId);
     }
 
-    public bool IsLoaded() => polls >= 0 && ++polls >= PollsToLoad;
+    public bool IsLoaded()
+    {
+        if (polls >= 0 && ++polls >= 3 && FailedLoads-- > 0)
+        {
+            polls = -1;
+            OnAdFailedToLoad?.Invoke(this, EventArgs.Empty);
+        }
+        return polls >= 3;
+    }
 
     public void Show()
     {
@@ -33,6 +42,5 @@ public class InterstitialAd(string adUnitId)
     public void Destroy()
     {
         polls = -1;
-        Console.WriteLine("Destroy " + adUnitId);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: what reklammmm calls, and a frame step for the example.
+// Stand-in for Unity: what reklammmm calls, and a frame step.
 using System.Collections;
 using System.Collections.Generic;
 
@@ -6,9 +6,9 @@ namespace UnityEngine;
 
 public class MonoBehaviour
 {
-    List<IEnumerator> coroutines = new List<IEnumerator>();
+    List<IEnumerator> coroutines = [];
 
-    // Runs up to the first yield, as Unity does; keeps the coroutine if it has not ended
+    // Runs to the first yield, as Unity does
     public void StartCoroutine(IEnumerator routine)
     {
         if (routine.MoveNext())
@@ -17,7 +17,7 @@ public class MonoBehaviour
         }
     }
 
-    // One frame: resumes each kept coroutine once; true while any is left
+    // One frame; true while a coroutine is left
     public bool RunFrame()
     {
         coroutines.RemoveAll(routine => !routine.MoveNext());
