@@ -1,11 +1,11 @@
-// The start: plays Unity's part. Optional argument: loads that fail.
+// The start: plays Unity's part. Optional argument: polls the ad takes to load.
 using System;
 using System.Reflection;
 using GoogleMobileAds.Api;
 
 if (args.Length > 0)
 {
-    InterstitialAd.FailedLoads = int.Parse(args[0]);
+    InterstitialAd.PollsToLoad = int.Parse(args[0]);
 }
 var component = new reklammmm();
 // as Unity does when the scene begins

@@ -1,5 +1,5 @@
-// Stand-in for the Google Mobile Ads SDK, no server: a load takes 3 IsLoaded
-// calls and fails while FailedLoads is left.
+// Stand-in for the Google Mobile Ads SDK, no ad server: an ad loads once IsLoaded
+// is asked PollsToLoad times after LoadAd; calls print a line.
 using System;
 
 namespace GoogleMobileAds.Api;
@@ -14,9 +14,9 @@ public class AdRequest
 
 public class InterstitialAd(string adUnitId)
 {
-    public static int FailedLoads;
+    public static int PollsToLoad = 3;
     int polls = -1; // -1: not loading
-    public event EventHandler OnAdFailedToLoad;
+    public event EventHandler OnAdFailedToLoad; // no server, so never fired
 
     public void LoadAd(AdRequest request)
     {
@@ -24,15 +24,7 @@ public class InterstitialAd(string adUnitId)
         Console.WriteLine("LoadAd " + adUnitId);
     }
 
-    public bool IsLoaded()
-    {
-        if (polls >= 0 && ++polls >= 3 && FailedLoads-- > 0)
-        {
-            polls = -1;
-            OnAdFailedToLoad?.Invoke(this, EventArgs.Empty);
-        }
-        return polls >= 3;
-    }
+    public bool IsLoaded() => polls >= 0 && ++polls >= PollsToLoad;
 
     public void Show()
     {
@@ -42,5 +34,6 @@ public class InterstitialAd(string adUnitId)
     public void Destroy()
     {
         polls = -1;
+        Console.WriteLine("Destroy " + adUnitId);
     }
 }
